@@ -1,4 +1,5 @@
 using Alpata.Model.General;
+using GalbeLor.Risk.Model.Enums;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -32,7 +33,7 @@ namespace GalbeLor.Risk.Model.Entities
         /// Durum follows RiskLimitDurum: 0 draft, 1 approved, -1 rejected.
         /// </summary>
         [Required]
-        public int Durum { get; set; } = 0;
+        public int Durum { get; set; } = (int)RiskLimitDurum.Taslak;
         /// <summary>
         /// DurumKisiId stays null until someone changes the status.
         /// </summary>

@@ -1,4 +1,5 @@
 using Alpata.Model.General;
+using GalbeLor.Risk.Model.Enums;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -49,6 +50,6 @@ namespace GalbeLor.Risk.Model.Entities
         /// <summary>
         /// Values match RiskTeminatDurum in declared order.
         /// </summary>
-        public int Durum { get; set; } = 0; // 0= Açık, 1 = Kapalı, 2 = İade, 3 = Tahsil, 4 = İptal
+        public int Durum { get; set; } = (int)RiskTeminatDurum.Acik; // 0= Açık, 1 = Kapalı, 2 = İade, 3 = Tahsil, 4 = İptal
     }
 }
