@@ -12,13 +12,13 @@ namespace GalbeLor.Risk.Model.Entities
     [Table("TblRiskTeminat")]
     public class RiskTeminat : ModelBase
     {
+        public long StockRiskId { get; set; }
+        public long RiskSinifId { get; set; }
+        public long CariId { get; set; }
         /// <summary>
         /// BankaId is non-nullable, so guarantee types without a bank must store a placeholder
         /// value.
         /// </summary>
-        public long StockRiskId { get; set; }
-        public long RiskSinifId { get; set; }
-        public long CariId { get; set; }
         public long BankaId { get; set; }
         public DateTime AlinisTarihi { get; set; }
         public DateTime BitisTarihi { get; set; }
